@@ -71,6 +71,9 @@ public class GooglePlayServiceManager : MonoBehaviour
             Login();
             return;
         }
+
+        // 업적 UI출력
+        PlayGamesPlatform.Instance.ShowAchievementsUI();
     }
 
 

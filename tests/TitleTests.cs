@@ -28,6 +28,7 @@ public class TitleTests
 
         Assert.False(title.audioFever.isPlaying);
         Assert.True(title.btnClick02Effect.isPlaying);
-        Assert.Contains("Main", Scene.Output.ToString());
+        Assert.Contains("loading scene Main", Scene.Output.ToString());
+        Assert.NotNull(Scene.Get<DataCtrl>());
     }
 }
