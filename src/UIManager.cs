@@ -724,6 +724,28 @@ public class UIManager : MonoBehaviour
             TapUpgradeText.color = new Color(1, 0.27058825f, 0.27058825f);
         }
     }
+
+    /// <summary>
+    /// Buys one tap upgrade: the cost is paid, level and tap power rise by 1, the next cost rises
+    /// by the growth value and the growth value by 3%. For example, the first upgrade costs 100,
+    /// the next 200, then 303.
+    /// </summary>
+    public void TapUpgradeBtn()
+    {
+        if (DataCtrl.dataCtrl.gold >= DataCtrl.dataCtrl.tapUpgradeCost)
+        {
+            DataCtrl.dataCtrl.gold -= DataCtrl.dataCtrl.tapUpgradeCost;
+            DataCtrl.dataCtrl.myLv += 1;
+            DataCtrl.dataCtrl.tapPower += 1;
+            DataCtrl.dataCtrl.tapUpgradeCost += DataCtrl.dataCtrl.tapUpgradeCostPow;
+            DataCtrl.dataCtrl.tapUpgradeCostPow *= 1.03;
+            AudioManager.audioManager.btnOKEffectPlay();
+        }
+        else
+        {
+            AudioManager.audioManager.btnNoEffectPlay();
+        }
+    }
     /// <summary>
     /// Rebuilds every readout each frame, with no change detection.
     /// </summary>
