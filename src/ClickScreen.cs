@@ -1311,5 +1311,6 @@ public class ClickScreen : MonoBehaviour
         UpdateHeadSprite();
         UpdateHandSprite();
         ExitGame();
+        KeyBoard();
     }
 }
