@@ -1180,6 +1180,12 @@ public class ShopManager : MonoBehaviour
                 Gold04InfoText.text = "30시간치" + "\n+보너스 20시간치";
                 Gold05InfoText.text = "50시간치" + "\n+보너스 50시간치";
                 Gold06InfoText.text = "100시간치" + "\n+보너스 150시간치";
+                GoldBtn01Text.text = "1,100" + "원";
+                GoldBtn02Text.text = "5,500" + "원";
+                GoldBtn03Text.text = "11,000" + "원";
+                GoldBtn04Text.text = "33,000" + "원";
+                GoldBtn05Text.text = "55,000" + "원";
+                GoldBtn06Text.text = "110,000" + "원";
             }
 
             if (PanelOnOffManager.panelOnOffManaer.ShopGemPanel.activeSelf)
@@ -1222,6 +1228,12 @@ public class ShopManager : MonoBehaviour
                 Gold04InfoText.text = "30 hours" + "\n+bonus 20hours";
                 Gold05InfoText.text = "50 hours" + "\n+bonus 50hours";
                 Gold06InfoText.text = "100 hours" + "\n+bonus 150hours";
+                GoldBtn01Text.text = "$0.99";
+                GoldBtn02Text.text = "$4.49";
+                GoldBtn03Text.text = "$8.99";
+                GoldBtn04Text.text = "$26.99";
+                GoldBtn05Text.text = "$43.99";
+                GoldBtn06Text.text = "$89.99";
             }
 
             if (PanelOnOffManager.panelOnOffManaer.ShopGemPanel.activeSelf)
@@ -1247,6 +1259,7 @@ public class ShopManager : MonoBehaviour
     void Update()
     {
         UpdatePaySumText();  // 결제금액
+        UpdateGoldSumText();  // 시간치 골드 표시
         UpdatePackageBtnText();
         UpdateLanguageText();
     }
