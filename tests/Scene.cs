@@ -7,6 +7,7 @@ using GooglePlayGames;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
+using UnityEngine.UI;
 using Xunit;
 
 // The game keeps its state in statics and PlayerPrefs, so the tests run one at a time.
@@ -19,11 +20,12 @@ static class Scene
 
     public static DataCtrl Data => DataCtrl.dataCtrl;
 
-    /// <summary>A new run with no saved values, in the given system language, at the given scene.</summary>
-    public static void Start(string scene, string culture = "en-US")
+    /// <summary>A new run in the given system language, at the given scene, with only the saved values that saved sets.</summary>
+    public static void Start(string scene, string culture = "en-US", Action saved = null)
     {
         NewRun(culture);
         PlayerPrefs.DeleteAll();
+        saved?.Invoke();
         Player.Start(scene, Program.IsNotButton);
     }
 
@@ -45,6 +47,8 @@ static class Scene
     }
 
     public static T Get<T>() where T : Component => (T)Player.Find(typeof(T).Name);
+
+    public static string Sprite(GameObject go) => go.GetComponent<Image>().sprite?.name;
 
     /// <summary>A console line: a button press (then one frame), a wait, a key or a show.</summary>
     public static void Do(params string[] commands)
