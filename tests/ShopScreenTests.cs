@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.Purchasing;
 using Xunit;
 
@@ -41,5 +42,26 @@ public class ShopScreenTests
 
         Scene.Do("ShopManager.ShopResultPanelOff");
         Assert.False(shop.ShopResultPanel.activeSelf);
+    }
+}
+
+public class GemToGoldTests
+{
+    [Fact]
+    public void GemsBuyHoursOfGoldPerSecondAndAreRefusedWhenShort()
+    {
+        Scene.Start("Main", saved: () => PlayerPrefs.SetInt("gem", 109));
+        ShopManager shop = Scene.Get<ShopManager>();
+        Scene.Do("wait 0.1");
+        double gold = Scene.Data.gold;
+
+        Scene.Do("ShopManager.PurchaseGemToGold10h");
+        Assert.Equal(9, Scene.Data.gem);
+        Assert.Equal(gold + 3600 * 15, Scene.Data.gold);
+        Assert.Equal("You got 54K\nfor 15 hour.", shop.ShopResultText.text);
+
+        Scene.Do("ShopManager.PurchaseGemToGold1h");
+        Assert.Equal(9, Scene.Data.gem);
+        Assert.Equal(gold + 3600 * 15, Scene.Data.gold);
     }
 }
