@@ -24,3 +24,24 @@ public class KeyTests
         Assert.Equal("Beginner Apprentice\nLv.51", Scene.Get<UIManager>().LvFameText.text);
     }
 }
+
+public class MoreKeyTests
+{
+    [Fact]
+    public void DownArrowTakesFiftyLevelsLeftHalvesAndRightRaisesGold()
+    {
+        Scene.Start("Main", saved: () =>
+        {
+            UnityEngine.PlayerPrefs.SetString("myLv", "120");
+            UnityEngine.PlayerPrefs.SetString("gold", "1000");
+        });
+
+        Scene.Do("key DownArrow", "key LeftArrow");
+        Assert.Equal(70, Scene.Data.myLv);
+        double gold = Scene.Data.gold;
+        Assert.InRange(gold, 500, 501);
+
+        Scene.Do("key RightArrow");
+        Assert.Equal(gold * 1.2f, Scene.Data.gold, 3);
+    }
+}
