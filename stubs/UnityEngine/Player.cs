@@ -36,6 +36,7 @@ namespace UnityEngine
         static List<Pending> invokes = new List<Pending>();
         static List<Pending> coroutines = new List<Pending>();
         static List<(Object obj, double due)> doomed = new List<(Object, double)>();
+        static readonly HashSet<(MonoBehaviour, string)> stopped = new HashSet<(MonoBehaviour, string)>();
         static string nextScene;
         static long order;
         static Func<MethodInfo, bool> notButton = m => false;
@@ -79,6 +80,7 @@ namespace UnityEngine
             invokes = new List<Pending>();
             coroutines = new List<Pending>();
             doomed = new List<(Object, double)>();
+            stopped.Clear();
             loading = null;
             nextScene = null;
             time = 0;
@@ -340,8 +342,6 @@ namespace UnityEngine
             coroutines.RemoveAll(p => p.owner == owner && p.name == name);
             stopped.Add((owner, name));
         }
-
-        static readonly HashSet<(MonoBehaviour, string)> stopped = new HashSet<(MonoBehaviour, string)>();
 
         /// <summary>Runs a coroutine up to its next yield: null resumes next frame, WaitForSeconds after that much game time.</summary>
         static void Step(Pending p)
