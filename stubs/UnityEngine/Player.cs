@@ -493,12 +493,11 @@ namespace UnityEngine
             }
             Console.WriteLine(typeName + ":");
             const BindingFlags own = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
-            IEnumerable<(string, object)> members = target.GetType().GetFields(own).Select(f => (f.Name, f.GetValue(target)))
-                .Concat(target.GetType().GetProperties(own).Where(p => p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.GetValue(target))));
-            if (target.GetType().Namespace == typeof(Player).Namespace || target.GetType().Namespace == "UnityEngine.UI")
-            {
-                members = new[] { ("value", (object)target) };
-            }
+            Type type = target.GetType();
+            IEnumerable<(string, object)> members = type.Namespace == typeof(Player).Namespace || type.Namespace == "UnityEngine.UI"
+                ? new[] { ("value", (object)target) }
+                : type.GetFields(own).Select(f => (f.Name, f.GetValue(target)))
+                    .Concat(type.GetProperties(own).Where(p => p.GetIndexParameters().Length == 0).Select(p => (p.Name, p.GetValue(target))));
             foreach ((string name, object value) in members)
             {
                 Console.WriteLine("  " + name + " = " + Describe(value));
