@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -43,8 +44,10 @@ public class OptionPanelTests
         Assert.Equal("Save Completed!", Scene.Get<MessageManager>().Message.GetComponentInChildren<Text>().text);
 
         Scene.Do("OptionManager.CafeBtn", "OptionManager.UpdateNewsBtn", "OptionManager.ReviewBtn");
-        Assert.Contains("open http://cafe.example/artistclicker\n", Scene.Output.ToString());
-        Assert.Contains("open http://cafe.example/artistclicker/11", Scene.Output.ToString());
+        string[] cafe = Scene.Output.ToString().Split('\n').Where(line => line.StartsWith("open http://cafe.example/")).ToArray();
+        Assert.Equal(2, cafe.Length);
+        Assert.DoesNotContain("/11", cafe[0]);
+        Assert.EndsWith("/11", cafe[1]);
         Assert.Contains("open http://play.google.com/store/apps/details?id=", Scene.Output.ToString());
 
         Scene.Do("OptionManager.CloudPanelOff", "OptionManager.LoadBtn");
