@@ -67,6 +67,7 @@ public class AdsRewardManager : MonoBehaviour
         Result();
         // 180 seconds, shown by UpdateCoolTimeText as 3:00.
         DataCtrl.dataCtrl.RewardAdsCoolTime = 180;
+        StopCoroutine("RewardAdsCoolTimeCount");
         StartCoroutine("RewardAdsCoolTimeCount");
         AudioManager.audioManager.btnClick02EffectPlay();
     }
@@ -76,6 +77,7 @@ public class AdsRewardManager : MonoBehaviour
         PanelOnOffManager.panelOnOffManaer.AllPanelOff();
         // Closing without claiming still starts the full 180-second cooldown.
         DataCtrl.dataCtrl.RewardAdsCoolTime = 180;
+        StopCoroutine("RewardAdsCoolTimeCount");
         StartCoroutine("RewardAdsCoolTimeCount");
         AudioManager.audioManager.btnNoEffectPlay();
     }

@@ -9,7 +9,7 @@ public class CameraShake : MonoBehaviour
     private float shakes = 0f;//흔들리는 시간
     private float shakeAmount = 0.05f;//흔들리는 정도
     private float decreaseShake = 0.5f;//흔들리는 시간(단위 : 초)
-    private Vector2 OriginalPos;//원래 있던 위치
+    private Vector3 OriginalPos;//원래 있던 위치
     private bool isShaking = false; //흔들리는지
 
     private void Start()
@@ -34,7 +34,7 @@ public class CameraShake : MonoBehaviour
         {
             if (shakes > 0)
             {
-                gameObject.transform.position = OriginalPos + Random.insideUnitCircle * shakeAmount;//카메라가 흔들림
+                gameObject.transform.position = OriginalPos + (Vector3)(Random.insideUnitCircle * shakeAmount);//카메라가 흔들림
                 shakes -= decreaseShake * Time.deltaTime;
             }
             else

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 /// <summary>
 /// Holds every saved value as a property over PlayerPrefs, so each read and write goes straight to
@@ -144,15 +145,15 @@ public class DataCtrl : MonoBehaviour
             }
 
             string playTime = PlayerPrefs.GetString("playTime");
-            // double.Parse uses the current culture; a value written under one decimal separator
-            // must be read under the same one or parsing throws.
-            return (double.Parse(playTime));
+            // Read and written in the invariant culture, so the region's decimal separator plays no
+            // part.
+            return (double.Parse(playTime, CultureInfo.InvariantCulture));
         }
         set
         {
             // ToString round-trips the double as text; the getter parses it back, so both sides
             // must agree on the number format.
-            PlayerPrefs.SetString("playTime", value.ToString());
+            PlayerPrefs.SetString("playTime", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -241,11 +242,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("gold");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("gold", value.ToString());
+            PlayerPrefs.SetString("gold", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -275,11 +276,11 @@ public class DataCtrl : MonoBehaviour
                 return 1;
             }
             string tmp = PlayerPrefs.GetString("myLv");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("myLv", value.ToString());
+            PlayerPrefs.SetString("myLv", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -498,11 +499,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("tapPower");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("tapPower", value.ToString());
+            PlayerPrefs.SetString("tapPower", value.ToString(CultureInfo.InvariantCulture));
         }
     }
     #endregion
@@ -518,11 +519,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("tapBuff");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("tapBuff", value.ToString());
+            PlayerPrefs.SetString("tapBuff", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -538,11 +539,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("tapUpgradeCost");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("tapUpgradeCost", value.ToString());
+            PlayerPrefs.SetString("tapUpgradeCost", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -557,11 +558,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("tapUpgradeCostPow");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("tapUpgradeCostPow", value.ToString());
+            PlayerPrefs.SetString("tapUpgradeCostPow", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -577,11 +578,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("pictureCurrentHp");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("pictureCurrentHp", value.ToString());
+            PlayerPrefs.SetString("pictureCurrentHp", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -597,11 +598,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("pictureMaxHp");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("pictureMaxHp", value.ToString());
+            PlayerPrefs.SetString("pictureMaxHp", value.ToString(CultureInfo.InvariantCulture));
         }
     }
     #endregion
@@ -787,11 +788,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("outsourcingReward");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("outsourcingReward", value.ToString());
+            PlayerPrefs.SetString("outsourcingReward", value.ToString(CultureInfo.InvariantCulture));
         }
     }
     #endregion
@@ -809,11 +810,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("incomeSum");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("incomeSum", value.ToString());
+            PlayerPrefs.SetString("incomeSum", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -832,11 +833,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achieveMyLv");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achieveMyLv", value.ToString());
+            PlayerPrefs.SetString("achieveMyLv", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -852,11 +853,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achieveTapSum");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achieveTapSum", value.ToString());
+            PlayerPrefs.SetString("achieveTapSum", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -872,11 +873,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achieveGoldPerSecSum");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achieveGoldPerSecSum", value.ToString());
+            PlayerPrefs.SetString("achieveGoldPerSecSum", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -892,11 +893,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achieveBrushLv");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achieveBrushLv", value.ToString());
+            PlayerPrefs.SetString("achieveBrushLv", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -912,11 +913,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achieveIncomeSum");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achieveIncomeSum", value.ToString());
+            PlayerPrefs.SetString("achieveIncomeSum", value.ToString(CultureInfo.InvariantCulture));
         }
     }
 
@@ -932,11 +933,11 @@ public class DataCtrl : MonoBehaviour
             }
 
             string tmp = PlayerPrefs.GetString("achievePlayTime");
-            return (double.Parse(tmp));
+            return (double.Parse(tmp, CultureInfo.InvariantCulture));
         }
         set
         {
-            PlayerPrefs.SetString("achievePlayTime", value.ToString());
+            PlayerPrefs.SetString("achievePlayTime", value.ToString(CultureInfo.InvariantCulture));
         }
     }
     #endregion

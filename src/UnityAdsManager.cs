@@ -29,8 +29,7 @@ public class UnityAdsManager : MonoBehaviour
 
     void Initialize()
     {
-        // Only the Android id is passed, whatever the platform.
-        Advertisement.Initialize(android_game_id);
+        Advertisement.Initialize(Application.platform == RuntimePlatform.IPhonePlayer ? ios_game_id : android_game_id);
     }
 
     public void ShowRewardedAd()

@@ -69,6 +69,9 @@ public class AdsTests
         Assert.False(Scene.Get<PanelOnOffManager>().AdsRewardPanel.activeSelf);
         Assert.Equal(0, Scene.Data.gem);
         Assert.Equal("2:59", Scene.Get<AdsRewardManager>().CoolTimeText.text);
+
+        Scene.Do("wait 60", "AdsRewardManager.CloseAds", "wait 100");
+        Assert.Equal("1:19", Scene.Get<AdsRewardManager>().CoolTimeText.text);
     }
 
     [Fact]

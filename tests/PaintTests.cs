@@ -40,6 +40,7 @@ public class PaintTests
     {
         Scene.Start("Main");
         ClickScreen screen = Scene.Get<ClickScreen>();
+        screen.ShakingArea.transform.position = new Vector3(0, 0, -10);
         Vector3 rest = screen.ShakingArea.transform.position;
         Scene.Data.pictureCurrentHp = 99;
         double gold = Scene.Data.gold;
