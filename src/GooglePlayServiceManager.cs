@@ -108,16 +108,13 @@ public class GooglePlayServiceManager : MonoBehaviour
             PlayGamesPlatform.Instance.ShowLeaderboardUI();
         });
 
-        // Each of the three reports opens the leaderboard UI in its own callback, whether or not
-        // the report succeeded, so the UI can be requested up to three times.
+        // Only the first report opens the leaderboard UI, whether or not it succeeded.
         Social.ReportScore((long)rebirthCount, "LEADERBOARD_ID_REBIRTH_COUNT", success =>
         {
-            PlayGamesPlatform.Instance.ShowLeaderboardUI();
         });
 
         Social.ReportScore((long)tapPower, "LEADERBOARD_ID_TAP_POWER", success =>
         {
-            PlayGamesPlatform.Instance.ShowLeaderboardUI();
         });
 
         /*
